@@ -1,0 +1,10 @@
+namespace Torbevex.FacilitySync
+{
+	public enum FacilitySyncClientProperty
+	{
+		ServerId,
+		ClientId,
+		Milestone,
+		ServerRevision,
+	}
+}

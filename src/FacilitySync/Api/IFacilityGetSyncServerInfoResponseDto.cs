@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Torbevex.FacilitySync
+{
+	public interface IFacilityGetSyncServerInfoResponseDto
+	{
+		string ServerId { get; }
+		IReadOnlyList<IFacilitySyncServerInfoDto> Previous { get; }
+	}
+}

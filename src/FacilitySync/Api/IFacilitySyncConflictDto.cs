@@ -1,0 +1,7 @@
+namespace Torbevex.FacilitySync
+{
+	public interface IFacilitySyncConflictDto
+	{
+		IFacilitySyncItemDto? Recommended { get; }
+	}
+}

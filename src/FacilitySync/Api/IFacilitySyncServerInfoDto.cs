@@ -1,0 +1,8 @@
+namespace Torbevex.FacilitySync
+{
+	public interface IFacilitySyncServerInfoDto
+	{
+		string ServerId { get; }
+		int? Epoch { get; }
+	}
+}

@@ -1,0 +1,8 @@
+namespace Torbevex.FacilitySync
+{
+	public interface IFacilitySyncSuccessDto
+	{
+		long? RevisionNumber { get; }
+		int? Epoch { get; }
+	}
+}

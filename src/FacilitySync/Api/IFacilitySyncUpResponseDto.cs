@@ -1,0 +1,7 @@
+namespace Torbevex.FacilitySync
+{
+	public interface IFacilitySyncUpResponseDto
+	{
+		string UploadId { get; }
+	}
+}

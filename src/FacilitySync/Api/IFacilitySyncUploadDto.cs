@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Torbevex.FacilitySync
+{
+	public interface IFacilitySyncUploadDto
+	{
+		string UploadId { get; }
+		IReadOnlyList<IFacilitySyncUploadItemDto> Items { get; }
+	}
+}
