@@ -6,11 +6,11 @@ namespace Torbevex.FacilitySync.Tests
 	public class FacilitySyncItemChangeEventArgsTests
 	{
 		[Theory]
-		[InlineData(true, false, true)]
-		[InlineData(false, true, false)]
-		public void ExactlyOneKindGivesIsLocal(bool isLocal, bool isSync, bool expectedIsLocal)
+		[InlineData(true, false)]
+		[InlineData(false, true)]
+		public void ExactlyOneKindGivesIsLocal(bool isLocal, bool isSync)
 		{
-			Assert.Equal(expectedIsLocal, new TestItemChangeEventArgs(isLocal, isSync).IsLocal);
+			Assert.Equal(isLocal, new TestItemChangeEventArgs(isLocal, isSync).IsLocal);
 		}
 
 		[Theory]
